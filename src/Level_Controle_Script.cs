@@ -22,6 +22,11 @@ public class Level_Controle_Script : MonoBehaviour {
         page2.gameObject.SetActive(false);
         page3.gameObject.SetActive(false);
         page4.gameObject.SetActive(false);
+        page5.gameObject.SetActive(false);
+        page6.gameObject.SetActive(false);
+        page7.gameObject.SetActive(false);
+        page8.gameObject.SetActive(false);
+        page9.gameObject.SetActive(false);
         // Each level button sets this Skybox's material, so the Skybox must sit on the same
         // GameObject as this script.
         org = GetComponent<Skybox>();
