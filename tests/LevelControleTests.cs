@@ -43,6 +43,16 @@ public class LevelControleTests
     }
 
     [Fact]
+    public void StartSkipsALineThatNamesNoHandlerAndGoesOn()
+    {
+        StringWriter output = new StringWriter();
+        Console.SetOut(output);
+        Console.SetIn(new StringReader("Up\nRight\n"));
+        Program.Main();
+        Assert.Equal("page 1, shown [1], skybox none, timeScale 0\nNo button handler named \"Up\"\nPressed\npage 2, shown [2], skybox none, timeScale 0\n", output.ToString().Replace("\r\n", "\n"));
+    }
+
+    [Fact]
     public void EachLevelButtonSetsItsSkyboxHidesItsCardAndResumesPlay()
     {
         for (int level = 1; level <= 9; level++)
