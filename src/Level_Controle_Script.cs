@@ -13,7 +13,7 @@ public class Level_Controle_Script : MonoBehaviour {
     public int page = 1;
     public bool locke = true;
 
-    Skybox org;
+    Skybox skybox;
 
 
 	// Use this for initialization
@@ -29,7 +29,7 @@ public class Level_Controle_Script : MonoBehaviour {
         page9.gameObject.SetActive(false);
         // Each level button sets this Skybox's material, so the Skybox must sit on the same
         // GameObject as this script.
-        org = GetComponent<Skybox>();
+        skybox = GetComponent<Skybox>();
         // Stopping time pauses play until a level is picked. UI button clicks still reach the
         // handlers below while time is stopped.
         Time.timeScale = 0f;
@@ -46,55 +46,55 @@ public class Level_Controle_Script : MonoBehaviour {
     /// </summary>
     public void Level_1_Button()
     {
-        org.material = skybox_1;
+        skybox.material = skybox_1;
         page1.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_2_Button()
     {
-        org.material = skybox_2;
+        skybox.material = skybox_2;
         page2.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_3_Button()
     {
-        org.material = skybox_3;
+        skybox.material = skybox_3;
         page3.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_4_Button()
     {
-        org.material = skybox_4;
+        skybox.material = skybox_4;
         page4.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_5_Button()
     {
-        org.material = skybox_5;
+        skybox.material = skybox_5;
         page5.gameObject.SetActive(false);
         Time.timeScale = 1;
     }
     public void Level_6_Button()
     {
-        org.material = skybox_6;
+        skybox.material = skybox_6;
         page6.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_7_Button()
     {
-        org.material = skybox_7;
+        skybox.material = skybox_7;
         page7.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_8_Button()
     {
-        org.material = skybox_8;
+        skybox.material = skybox_8;
         page8.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
     public void Level_9_Button()
     {
-        org.material = skybox_9;
+        skybox.material = skybox_9;
         page9.gameObject.SetActive(false);
         Time.timeScale = 1f;
     }
